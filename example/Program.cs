@@ -4,10 +4,10 @@ using FreeZipExtractor.CustomControls;
 
 namespace FreeZipExtractor.Example
 {
-    public static class Program
+    static class Program
     {
         [STAThread]
-        public static void Main()
+        static void Main()
         {
             var textBox = new TextBox { Text = "Options", Top = 30 };
             var box = new CustomGroupBox { Dock = DockStyle.Fill, Title = textBox.Text, Controls = { textBox } };

@@ -15,11 +15,8 @@ namespace FreeZipExtractor.Tests
             return bitmap;
         }
 
-        private static bool HeaderHasWhite(CustomGroupBox box)
-        {
-            var bitmap = Draw(box);
-            return Enumerable.Range(0, 4000).Any(i => bitmap.GetPixel(i % 200, i / 200).GetBrightness() > 0.9);
-        }
+        private static bool HeaderHasWhite(Bitmap bitmap) =>
+            Enumerable.Range(0, 200).Any(x => bitmap.GetPixel(x, 10).GetBrightness() > 0.9);
 
         [Fact]
         public void DrawsRoundedBoxWithDarkHeaderAndLightBody()
@@ -34,9 +31,9 @@ namespace FreeZipExtractor.Tests
         public void DrawsTitleAndRedrawsWhenItIsSet()
         {
             var box = new CustomGroupBox { Title = "Options" };
-            Assert.True(HeaderHasWhite(box));
+            Assert.True(HeaderHasWhite(Draw(box)));
             box.Title = "";
-            Assert.False(HeaderHasWhite(box));
+            Assert.False(HeaderHasWhite(Draw(box)));
         }
     }
 }

@@ -36,18 +36,19 @@ namespace FreeZipExtractor.CustomControls
 
 
             var rectBorder = new Rectangle(0, 0, Width - 1, Height - 1);
-            var pathBorder = DrawingHelper.GetRoundedRectangle(rectBorder, 20);
+            using var pathBorder = DrawingHelper.GetRoundedRectangle(rectBorder, 20);
 
 
             var rectHeader = new Rectangle(0, 0, Width - 1, 20);
-            var fontTitle = new Font("Microsoft Sans Serif", 12, FontStyle.Bold, GraphicsUnit.Pixel);
-            var brushHeader = new LinearGradientBrush(rectHeader, Color.SteelBlue, Color.Black, 90);
+            using var fontTitle = new Font("Microsoft Sans Serif", 12, FontStyle.Bold, GraphicsUnit.Pixel);
+            using var brushHeader = new LinearGradientBrush(rectHeader, Color.SteelBlue, Color.Black, 90);
+            using var brushFill = new SolidBrush(Color.FromArgb(100, 255, 255, 255));
 
           
             e.Graphics.SetClip(pathBorder);
             e.Graphics.FillPath(Brushes.LightSteelBlue, pathBorder);
             
-            e.Graphics.FillPath(new SolidBrush(Color.FromArgb(100, 255, 255, 255)), pathBorder);
+            e.Graphics.FillPath(brushFill, pathBorder);
             
             e.Graphics.FillRectangle(brushHeader, rectHeader);
             
