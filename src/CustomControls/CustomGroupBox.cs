@@ -7,14 +7,14 @@ namespace FreeZipExtractor.CustomControls
 {
     public class CustomGroupBox : Panel
     {
-        private string str_Text = "CustomGroupBox1";
+        private string title = "CustomGroupBox1";
 
         public string Title
         {
-            get => str_Text;
+            get => title;
             set
             {
-                str_Text = value;
+                title = value;
                 Invalidate();
             }
         }
@@ -52,7 +52,7 @@ namespace FreeZipExtractor.CustomControls
             
             e.Graphics.FillRectangle(brushHeader, rectHeader);
             
-            e.Graphics.DrawString(str_Text, fontTitle, Brushes.White, new Point(4, 2));
+            e.Graphics.DrawString(title, fontTitle, Brushes.White, new Point(4, 2));
             
             e.Graphics.ResetClip();
           
